@@ -26,7 +26,7 @@ namespace ASP {
             // can only repeat the same assignments.
             if ((global::ASP.quality_qaprintpreview_aspx.@__initialized == false)) {
                 // This one resource block holds the large static markup. The head section reads it
-                // at offset 0 for 2078 characters, so the block and that offset and length must
+                // at offset 0 for 331 characters, so the block and that offset and length must
                 // change together.
                 global::ASP.quality_qaprintpreview_aspx.@__stringResource = this.ReadStringResource();
                 string[] dependencies;
@@ -373,10 +373,10 @@ namespace ASP {
             #line hidden
             
             #line 9 ".Quality/QAPrintPreview.aspx.vb"
-            // This appends the static tail of the head from the shared resource: 2078 characters
+            // This appends the static tail of the head from the shared resource: 331 characters
             // starting at offset 0. The final true marks the text as taken verbatim from the
             // resource.
-            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(0, 2078, true));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(0, 331, true));
             
             #line default
             #line hidden
