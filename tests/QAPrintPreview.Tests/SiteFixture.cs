@@ -42,7 +42,7 @@ namespace QAPrintPreview.Tests {
             this.server.BeginErrorReadLine();
             this.Client = new global::System.Net.Http.HttpClient();
             this.Client.BaseAddress = new global::System.Uri("http://127.0.0.1:" + port + "/");
-            // The build and Mono's first compile of the site take a while before the page answers.
+            // The build and Mono's start-up on the first request take a while before the page answers.
             global::System.DateTime deadline = global::System.DateTime.UtcNow.AddMinutes(5);
             while (true) {
                 if (this.server.HasExited || global::System.DateTime.UtcNow > deadline) {
